@@ -1,5 +1,9 @@
 using System;
+using System.Reflection;
 using DevExpress.ExpressApp;
+
+[assembly: AssemblyVersion(DevExpress.ExpressApp.Utils.AssemblyInfo.Version)]
+[assembly: AssemblyFileVersion(DevExpress.ExpressApp.Utils.AssemblyInfo.FileVersion)]
 
 namespace DevExpress.ExpressApp.Utils {
 	internal class AssemblyInfo {
