@@ -1,3 +1,5 @@
+using System.ComponentModel;
+using System.Drawing;
 using System.Reflection;
 using Xunit;
 
@@ -16,6 +18,11 @@ namespace DevExpress.ExpressApp.Objects.Tests {
 		public void ObsoleteModulesGiveTheSame() {
 			Assert.Equal(new Assembly[] { assembly }, new ObjectsModule(assembly).AdditionalBusinessClassAssemblies);
 			Assert.Empty(new Module().AdditionalBusinessClassAssemblies);
+		}
+		[Fact]
+		public void ToolboxFindsTheBitmap() {
+			ToolboxBitmapAttribute bitmap = (ToolboxBitmapAttribute)TypeDescriptor.GetAttributes(typeof(BusinessClassLibraryCustomizationModule))[typeof(ToolboxBitmapAttribute)];
+			Assert.NotNull(bitmap.GetImage(typeof(BusinessClassLibraryCustomizationModule)));
 		}
 	}
 }
